@@ -140,7 +140,7 @@ namespace App.Grpc.Protobuf.Common.v1.DTO
             while ((tag = input.ReadTag()) != 0)
             {
                 // An end-group marker ends this message when it is read as a group.
-                if ((tag & 7) == 4) return;
+                if (WireFormat.GetTagWireType(tag) == WireFormat.WireType.EndGroup) return;
                 var field = Schema.FindFieldByNumber(WireFormat.GetTagFieldNumber(tag));
                 if (field == null || WireFormat.GetTagWireType(tag) != WireTypeOf(field))
                 {

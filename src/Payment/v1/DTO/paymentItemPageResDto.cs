@@ -117,7 +117,7 @@ namespace App.Grpc.Protobuf.CytaFen.Payment.v1.DTO
                 // A tag with wire type 4 is an end-group marker; returning here stops parsing when
                 // this message is read as a group instead of consuming the enclosing group's
                 // bytes.
-                if ((tag & 7) == 4) return;
+                if (WireFormat.GetTagWireType(tag) == WireFormat.WireType.EndGroup) return;
                 switch (tag)
                 {
                     // Tag 10 is field 1, length-delimited; each occurrence appends one item, so

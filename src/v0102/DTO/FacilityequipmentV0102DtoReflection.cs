@@ -5,7 +5,6 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
-#region Messages
 namespace App.Grpc.Protobuf.CytaFen.v0102.DTO {
 
   /// <summary>Holder for reflection information generated from api/cytafen/v0102/facilityequipment-v0102-dto.proto</summary>
@@ -95,7 +94,6 @@ namespace App.Grpc.Protobuf.CytaFen.v0102.DTO {
     #endregion
   }
 }
-#endregion
 
 
 #endregion Designer generated code

@@ -12,11 +12,10 @@ namespace App.Grpc.Protobuf.CytaFen.EvaluationForm.v1 {
 
     #region Static variables
     /// <summary>
-    /// Holds null until the static constructor assigns it; the null-forgiving initializer only
-    /// silences nullable warnings and is never observed from outside, since Descriptor triggers
-    /// that constructor.
+    /// Holds null until the static constructor assigns it; that null is never observed from outside,
+    /// since Descriptor triggers that constructor.
     /// </summary>
-    private static pbr::FileDescriptor descriptor = null!;
+    private static pbr::FileDescriptor descriptor;
     /// <summary>File descriptor for api/cytafen/evaluationform/v1/EvaluationForm-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Returns the same instance on every call; callers may compare descriptors by reference.

@@ -67,7 +67,7 @@ namespace App.Grpc.Protobuf.CytaFen.v0102 {
             "LlByb3RvYnVmLlNNU1NhbmVkU2Nob29sLnYwMTAyygImQXBwXEdycGNcUHJv",
             "dG9idWZcU01TU2FuZWRTY2hvb2xcdjAxMDLiAjJBcHBcR3JwY1xQcm90b2J1",
             "ZlxTTVNTYW5lZFNjaG9vbFx2MDEwMlxHUEJNZXRhZGF0YWIGcHJvdG8z"));
-      // The two dependency descriptors must be listed here because this file's messages use types
+      // The two dependency descriptors must be listed here because this file's methods use types
       // from the branch DTO file and the common DTO file; if one is missing, building the
       // descriptor fails when it tries to resolve those type names.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

@@ -77,7 +77,7 @@ namespace App.Grpc.Protobuf.CytaFen.EvaluationForm.v1 {
             "XFNNU1NhbmVkU2Nob29sXEV2YWx1YXRpb25Gb3JtXHYxXEdQQk1ldGFkYXRh",
             "YgZwcm90bzM="));
       // The dependency array must list the imported files' descriptors in the order the serialized
-      // file declares its imports: the evaluation-form DTO file first, then the common DTO file.
+      // file declares its imports: the question-category DTO file first, then the common DTO file.
       // Touching their Descriptor properties here runs their static constructors first, so the
       // message types this service names can be resolved while the descriptor is built.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

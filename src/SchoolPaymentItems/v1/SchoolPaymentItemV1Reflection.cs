@@ -74,7 +74,7 @@ namespace App.Grpc.Protobuf.CytaFen.SchoolPaymentItems.v1 {
             "Y2hvb2xcU2Nob29sUGF5bWVudEl0ZW1zXHYx4gJCQXBwXEdycGNcUHJvdG9i",
             "dWZcU01TU2FuZWRTY2hvb2xcU2Nob29sUGF5bWVudEl0ZW1zXHYxXEdQQk1l",
             "dGFkYXRhYgZwcm90bzM="));
-      // Both dependency descriptors must be built before this file, because its messages refer to
+      // Both dependency descriptors must be built before this file, because its methods refer to
       // types from the item DTO file and the common DTO file. They are passed in the order the
       // file's imports list them.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,

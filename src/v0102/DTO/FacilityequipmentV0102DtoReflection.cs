@@ -12,7 +12,7 @@ namespace App.Grpc.Protobuf.CytaFen.v0102.DTO {
     #region Descriptor
     /// <summary>File descriptor for api/cytafen/v0102/facilityequipment-v0102-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
-      // Message classes in this namespace reach their descriptors through this property, so they
+      // Message classes in this file reach their descriptors through this property, so they
       // depend on the type initializer having succeeded.
       get { return descriptor; }
     }

@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.CytaFen.v0102.DTO {
 
   /// <summary>
-  /// This class holds the reflection descriptor for every school message in this namespace: the
+  /// This class holds the reflection descriptor for every school message in this file: the
   /// school record, educational level and social media items, create and update requests, list and
   /// paged results, and the three status-wrapped responses. It is regenerated as a whole from the
   /// schema, so schema changes belong in the proto definition, not here.
@@ -24,7 +24,7 @@ namespace App.Grpc.Protobuf.CytaFen.v0102.DTO {
     }
     /// <summary>
     /// This field is assigned only in the static constructor and never changes afterwards, so every
-    /// message type in this namespace shares one descriptor instance.
+    /// message type in this file shares one descriptor instance.
     /// </summary>
     private static pbr::FileDescriptor descriptor;
 

@@ -17,7 +17,7 @@ namespace App.Grpc.Protobuf.CytaFen.v0102.DTO {
     private static pbr::FileDescriptor descriptor;
 
     /// <summary>
-    /// Message classes in this namespace use this as their file descriptor. Services and
+    /// Message classes in this file use this as their file descriptor. Services and
     /// reflection-based tools use it to look up message and field metadata by name.
     /// </summary>
     public static pbr::FileDescriptor Descriptor {
